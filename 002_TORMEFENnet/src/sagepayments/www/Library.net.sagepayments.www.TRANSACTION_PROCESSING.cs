@@ -6,7 +6,7 @@ namespace TORMEFEN.net.sagepayments.www {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Web.Services.WebServiceBindingAttribute(Name="TRANSACTION_PROCESSINGSoap", Namespace="https://www.sagepayments.net/web_services/vterm_extensions/TRANSACTION_PROCESSING")]
-    public class TRANSACTION_PROCESSING : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class TRANSACTION_PROCESSING : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback BANKCARD_CREDIT_OR_REFUNDOperationCompleted;
         
