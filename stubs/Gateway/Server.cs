@@ -25,7 +25,7 @@ namespace Gateway
 
         public Server(int port)
         {
-            store = new Store(Path.Combine(Path.GetDirectoryName(typeof(Server).Assembly.Location), "merchants.txt"));
+            store = new Store(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "merchants.txt"));
             services["/transaction_processing.asmx"] = new TransactionProcessing(store);
             services["/reporting.asmx"] = new Reporting(store);
             services["/recurring.asmx"] = new Recurring(store);

@@ -150,9 +150,9 @@ namespace Gateway
                 sum += digit;
             }
             if (sum % 10 != 0) return "INVALID CARD NUMBER";
-            DateTime expires;
-            if (mmyy == null || !DateTime.TryParseExact(mmyy, "MMyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out expires)
-                || expires < new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1))
+            int month, year;
+            if (mmyy == null || mmyy.Length != 4 || !int.TryParse(mmyy.Substring(0, 2), out month) || !int.TryParse(mmyy.Substring(2), out year)
+                || month < 1 || month > 12 || new DateTime(2000 + year, month, 1) < new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1))
                 return "CARD EXPIRED";
             return null;
         }
