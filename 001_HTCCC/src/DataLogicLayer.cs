@@ -144,17 +144,14 @@ namespace HT_CCC
 
                 retVal = objSPS.Virtual_Check_TEL_Sale(strMerchantId, strMerchantKey, c_originatorID, c_fname, c_mname, c_lname, c_suffix, c_Address, c_city, c_state, c_zip, c_country, c_email, c_rte, c_acct, c_acct_type, strAmount, t_shippng, t_tax, t_ordernumber, c_phone, c_fax, c_ship_name, c_ship_address, c_ship_city, c_ship_state, c_ship_zip, c_ship_country);
                     break;
-        // These case labels are spelled "BANKDCARD_", so a caller sending
-        // "BANKCARD_RECURRING_SALE" gets no match and an empty result; the spelling must be kept
-        // in step with callers.
-        case "BANKDCARD_RECURRING_SALE":
+        case "BANKCARD_RECURRING_SALE":
                     retVal = objSPS.BankCard_Recurring_Sale(strMerchantId, 
                     strMerchantKey, 
                     c_name,c_Address,c_city,c_state,c_zip,c_country,c_email,cc_number,cc_expiry,cc_cvv,
                  t_customernumber,strAmount,t_shippng,t_tax,t_ordernumber,c_phone,c_fax,
                     c_ship_name,c_ship_address,c_ship_city,c_ship_state,c_ship_zip,c_ship_country);
                     break;
-        case "BANKDCARD_RECURRING_AUTHONLY":
+        case "BANKCARD_RECURRING_AUTHONLY":
 
                   retVal = objSPS.Bankcard_Recurring_Authonly(strMerchantId,strMerchantKey, c_name, c_Address, c_city, c_state, c_zip, c_country, c_email, cc_number, cc_expiry, cc_cvv, t_customernumber, strAmount, t_shippng, t_tax, t_ordernumber, c_phone, c_fax, c_ship_name, c_ship_address, c_ship_city, c_ship_state, c_ship_zip, c_ship_country);
                     break;
@@ -307,14 +304,14 @@ namespace HT_CCC
 
                 retVal = objSPS.Virtual_Check_TEL_Sale(strMerchantId, strMerchantKey, c_originatorID, c_fname, c_mname, c_lname, c_suffix, c_Address, c_city, c_state, c_zip, c_country, c_email, c_rte, c_acct, c_acct_type, strAmount, t_shippng, t_tax, t_ordernumber, c_phone, c_fax, c_ship_name, c_ship_address, c_ship_city, c_ship_state, c_ship_zip, c_ship_country);
                     break;
-        case "BANKDCARD_RECURRING_SALE":
+        case "BANKCARD_RECURRING_SALE":
                     retVal = objSPS.BankCard_Recurring_Sale(strMerchantId, 
                     strMerchantKey, 
                     c_name,c_Address,c_city,c_state,c_zip,c_country,c_email,cc_number,cc_expiry,cc_cvv,
                  t_customernumber,strAmount,t_shippng,t_tax,t_ordernumber,c_phone,c_fax,
                     c_ship_name,c_ship_address,c_ship_city,c_ship_state,c_ship_zip,c_ship_country);
                     break;
-        case "BANKDCARD_RECURRING_AUTHONLY":
+        case "BANKCARD_RECURRING_AUTHONLY":
 
                   retVal = objSPS.Bankcard_Recurring_Authonly(strMerchantId,strMerchantKey, c_name, c_Address, c_city, c_state, c_zip, c_country, c_email, cc_number, cc_expiry, cc_cvv, t_customernumber, strAmount, t_shippng, t_tax, t_ordernumber, c_phone, c_fax, c_ship_name, c_ship_address, c_ship_city, c_ship_state, c_ship_zip, c_ship_country);
                     break;
