@@ -71,7 +71,7 @@ namespace Gateway
             foreach (string line in File.ReadAllLines(merchantsFile))
             {
                 string[] f = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
-                if (f.Length == 4) merchants[f[0]] = new Merchant { Id = f[0], Key = f[1], Mode = f[2], Services = f[3] };
+                if (f.Length == 4 && !line.StartsWith("#")) merchants[f[0]] = new Merchant { Id = f[0], Key = f[1], Mode = f[2], Services = f[3] };
             }
         }
 

@@ -24,11 +24,6 @@ namespace TORMEFEN
         /// </summary>
         private String[] results = { "", "", "", "", "", "", "", "", "", "", "", "" };
 
-        public TORMEFEN()
-        {
-        }
-
-
         public String[] Bankcard_Retail_Swipe_Sale(String m_id, String m_key, String t_amt, String t_trackdata)
         {
             return Read(new TRANSACTION_PROCESSING().BANKCARD_RETAIL_SWIPE_SALE(m_id, m_key, t_amt, t_trackdata), TrackAccount(t_trackdata));
