@@ -18,6 +18,9 @@ namespace Gateway
     {
         const string Namespace = "https://www.sagepayments.net/web_services/vterm_extensions/";
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+        // An XmlSerializer made with a root attribute is not cached by the framework: each one builds
+        // a new assembly, so they are made once per type and root here.
+        static readonly Dictionary<string, XmlSerializer> serializers = new Dictionary<string, XmlSerializer>();
 
         readonly HttpListener listener = new HttpListener();
         readonly Dictionary<string, object> services = new Dictionary<string, object>();
@@ -106,7 +109,7 @@ namespace Gateway
             object[] args = method.GetParameters().Select(p => Read(call.Element(ns + p.Name), p, ns)).ToArray();
             object result;
             lock (store) result = method.Invoke(service, args);
-            var serializer = new XmlSerializer(method.ReturnType, new XmlRootAttribute(operation + "Result") { Namespace = ns.NamespaceName });
+            var serializer = Serializer(method.ReturnType, operation + "Result", ns);
             return writer =>
             {
                 writer.WriteStartElement(operation + "Response", ns.NamespaceName);
@@ -119,8 +122,18 @@ namespace Gateway
         {
             Type type = parameter.ParameterType;
             if (element == null) return type.IsValueType ? Activator.CreateInstance(type) : null;
-            var serializer = new XmlSerializer(type, new XmlRootAttribute(parameter.Name) { Namespace = ns.NamespaceName });
+            var serializer = Serializer(type, parameter.Name, ns);
             return serializer.Deserialize(element.CreateReader());
+        }
+
+        static XmlSerializer Serializer(Type type, string root, XNamespace ns)
+        {
+            string key = type + " " + (ns + root);
+            XmlSerializer serializer;
+            lock (serializers)
+                if (!serializers.TryGetValue(key, out serializer))
+                    serializers[key] = serializer = new XmlSerializer(type, new XmlRootAttribute(root) { Namespace = ns.NamespaceName });
+            return serializer;
         }
     }
 }
