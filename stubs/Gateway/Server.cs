@@ -122,8 +122,7 @@ namespace Gateway
         {
             Type type = parameter.ParameterType;
             if (element == null) return type.IsValueType ? Activator.CreateInstance(type) : null;
-            var serializer = Serializer(type, parameter.Name, ns);
-            return serializer.Deserialize(element.CreateReader());
+            return Serializer(type, parameter.Name, ns).Deserialize(element.CreateReader());
         }
 
         static XmlSerializer Serializer(Type type, string root, XNamespace ns)

@@ -256,14 +256,13 @@ namespace Gateway
         {
             Transaction original = store.Transactions.FirstOrDefault(o => o.Reference == reference && o.MerchantId == mId && o.Kind == kind && o.Status != "DECLINED");
             var t = new Transaction { Kind = kind, Type = type, Sign = sign, Name = original == null ? "" : original.Name };
-            Answer answer = store.Run(mId, mKey, kind == "BANKCARD" ? 'B' : 'V', amount, null, t,
+            return store.Run(mId, mKey, kind == "BANKCARD" ? 'B' : 'V', amount, null, t,
                 () =>
                 {
                     if (original == null || !fits(original, t)) return "INVALID REFERENCE";
                     apply(original, t);
                     return null;
-                });
-            return answer.ToString();
+                }).ToString();
         }
 
         string Verify(string mId, string mKey, char service)
