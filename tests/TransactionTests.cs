@@ -1,4 +1,4 @@
-using System;
+using System.Linq;
 using System.Reflection;
 using Xunit;
 using static Tests.GatewayFixture;
@@ -17,20 +17,12 @@ namespace Tests
 
         string[] KeyedCard(string member, string amount, params object[] named)
         {
-            return Call(member, Concat(new object[] { "C_CARDNUMBER", Card, "C_EXP", Expires, "T_AMT", amount }, named));
+            return Call(member, new object[] { "C_CARDNUMBER", Card, "C_EXP", Expires, "T_AMT", amount }.Concat(named).ToArray());
         }
 
         string[] Check(string member, string amount, params object[] named)
         {
-            return Call(member, Concat(new object[] { "C_FIRST_NAME", "Bo", "C_LAST_NAME", "Ng", "C_RTE", Routing, "C_ACCT", "123456", "T_AMT", amount }, named));
-        }
-
-        static object[] Concat(object[] first, object[] second)
-        {
-            object[] all = new object[first.Length + second.Length];
-            first.CopyTo(all, 0);
-            second.CopyTo(all, first.Length);
-            return all;
+            return Call(member, new object[] { "C_FIRST_NAME", "Bo", "C_LAST_NAME", "Ng", "C_RTE", Routing, "C_ACCT", "123456", "T_AMT", amount }.Concat(named).ToArray());
         }
 
         [Fact]
